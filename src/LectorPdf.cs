@@ -97,7 +97,7 @@ namespace leerPdf
 
         private void dgArchivos_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Return)
+            if (e.KeyCode == Keys.Return && dgArchivos.CurrentRow != null && dgArchivos.CurrentRow.Cells[0].Value != null)
             {
                 int rowindex = dgArchivos.CurrentRow.Index;
                 System.Diagnostics.Process.Start(dgArchivos.Rows[rowindex].Cells[0].Value.ToString());
@@ -108,9 +108,12 @@ namespace leerPdf
 
         private void btCopiarRutaPdf_Click(object sender, EventArgs e)
         {
-            int rowindex = dgArchivos.CurrentRow.Index;
-            Clipboard.SetText(dgArchivos.Rows[rowindex].Cells[0].Value.ToString());
-            MessageBox.Show("Copiado.", "Clipboard", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            if (dgArchivos.CurrentRow != null && dgArchivos.CurrentRow.Cells[0].Value != null)
+            {
+                int rowindex = dgArchivos.CurrentRow.Index;
+                Clipboard.SetText(dgArchivos.Rows[rowindex].Cells[0].Value.ToString());
+                MessageBox.Show("Copiado.", "Clipboard", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
     }
 }

@@ -57,6 +57,27 @@ namespace leerPdf.Tests
             }
         }
 
+        [Fact]
+        public void EnterAndCopiarRuta_DoNothingWithoutAFileRow()
+        {
+            using (var form = new LectorPdf())
+            {
+                form.Show();
+                var grid = (DataGridView)Field(form, "dgArchivos");
+                MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                Clipboard.SetText("antes");
+
+                foreach (DataGridViewCell actual in new[] { null, grid.Rows[grid.NewRowIndex].Cells[0] })
+                {
+                    grid.CurrentCell = actual;
+                    onKeyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Return) });
+                    ((Button)Field(form, "btCopiarRutaPdf")).PerformClick();
+                }
+
+                Assert.Equal("antes", Clipboard.GetText());
+            }
+        }
+
         private static object Field(object form, string name) =>
             form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
     }
