@@ -15,36 +15,38 @@ namespace leerPdf
 
         private void btSelCarpeta_Click(object sender, EventArgs e)
         {
-            FolderBrowserDialog d = new FolderBrowserDialog();
-            if (d.ShowDialog() == DialogResult.OK)
+            using (FolderBrowserDialog d = new FolderBrowserDialog())
             {
-                dgArchivos.Rows.Clear();
-                dgArchivos.Refresh();
-                string[] files = Directory.GetFiles(d.SelectedPath);
-                foreach (string f in files)
+                if (d.ShowDialog() == DialogResult.OK)
                 {
-                    if (f.ToLower().Contains(".pdf"))
+                    dgArchivos.Rows.Clear();
+                    dgArchivos.Refresh();
+                    string[] files = Directory.GetFiles(d.SelectedPath);
+                    foreach (string f in files)
                     {
-                        DataGridViewRow r = new DataGridViewRow();
-                        r.CreateCells(dgArchivos);
-                        r.Cells[0].Value = f;
-                        // Stays empty when extraction fails, so the row is still added with a
-                        // blank holder.
-                        string textopdf = "";
-                        try
+                        if (f.ToLower().EndsWith(".pdf"))
                         {
-                            ConvertePDF c = new ConvertePDF();
-                            textopdf = c.ExtrairTexto_PDF(f);
+                            DataGridViewRow r = new DataGridViewRow();
+                            r.CreateCells(dgArchivos);
+                            r.Cells[0].Value = f;
+                            // Stays empty when extraction fails, so the row is still added with a
+                            // blank holder.
+                            string textopdf = "";
+                            try
+                            {
+                                ConvertePDF c = new ConvertePDF();
+                                textopdf = c.ExtrairTexto_PDF(f);
+                            }
+                            catch (Exception ext)
+                            {
+                                MessageBox.Show(ext.Message);
+                            }
+                            // Line breaks become spaces so the name and the end label still match when
+                            // the PDF splits them across lines.
+                            textopdf = textopdf.Replace("\r\n", " ").Replace("\n", " ").Replace("\r", " ");
+                            r.Cells[1].Value = fnTexto("LEGAJO", "FECHA DE INGRESO", textopdf);                        
+                            dgArchivos.Rows.Add(r);
                         }
-                        catch (Exception ext)
-                        {
-                            MessageBox.Show(ext.Message);
-                        }
-                        // Line breaks become spaces so the name and the end label still match when
-                        // the PDF splits them across lines.
-                        textopdf = textopdf.Replace("\r\n", " ").Replace("\n", " ").Replace("\r", " ");
-                        r.Cells[1].Value = fnTexto("LEGAJO", "FECHA DE INGRESO", textopdf);                        
-                        dgArchivos.Rows.Add(r);
                     }
                 }
             }
