@@ -101,8 +101,7 @@ namespace leerPdf
         {
             if (e.KeyCode == Keys.Return && dgArchivos.CurrentRow != null && dgArchivos.CurrentRow.Cells[0].Value != null)
             {
-                int rowindex = dgArchivos.CurrentRow.Index;
-                System.Diagnostics.Process.Start(dgArchivos.Rows[rowindex].Cells[0].Value.ToString());
+                System.Diagnostics.Process.Start(dgArchivos.CurrentRow.Cells[0].Value.ToString());
                 // Stops the grid from also moving to the next row on Enter.
                 e.Handled = true;
             }
@@ -112,8 +111,7 @@ namespace leerPdf
         {
             if (dgArchivos.CurrentRow != null && dgArchivos.CurrentRow.Cells[0].Value != null)
             {
-                int rowindex = dgArchivos.CurrentRow.Index;
-                Clipboard.SetText(dgArchivos.Rows[rowindex].Cells[0].Value.ToString());
+                Clipboard.SetText(dgArchivos.CurrentRow.Cells[0].Value.ToString());
                 MessageBox.Show("Copiado.", "Clipboard", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
