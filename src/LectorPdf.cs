@@ -65,9 +65,8 @@ namespace leerPdf
             int intPosicionInicio = textoPdf.IndexOf(palabraInicio) + palabraInicio.Length + 1;
             if (intPosicionInicio > palabraInicio.Length && intPosicionInicio <= textoPdf.Length)
             {
-                Int32 intLetrasHastaPalabraFin = 0;
                 string TmpTxt = textoPdf.Substring(intPosicionInicio, textoPdf.Length - intPosicionInicio);
-                intLetrasHastaPalabraFin = TmpTxt.IndexOf(palabraFin);
+                int intLetrasHastaPalabraFin = TmpTxt.IndexOf(palabraFin);
                 if (intLetrasHastaPalabraFin >= 0)
                 {
                     // The offset found in TmpTxt equals the length counted from intPosicionInicio,
