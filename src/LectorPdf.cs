@@ -79,7 +79,7 @@ namespace leerPdf
             return Txt_Dev;
         }
 
-        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dgArchivos_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex >= 0 && dgArchivos.Rows[e.RowIndex].Cells[0].Value != null)
             {
